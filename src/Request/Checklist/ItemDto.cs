@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+
+namespace DataLayer.Models.Request.Checklist
+{
+    /// <summary>
+    /// Item row without tallies; subitem may be null.
+    /// </summary>
+    public class ItemDto
+    {
+        public int item_id { get; set; }
+        public int ck_id { get; set; }
+        public string ck_item_name { get; set; }
+        public string ck_item_icon { get; set; }
+        public bool item_completed { get; set; }
+        public List<SubItemDto>? subitem { get; set; }
+    }
+}
