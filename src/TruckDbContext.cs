@@ -17,7 +17,6 @@ using DataLayer.Models.Master.Vehicle;
 using DataLayer.Models.Master.Vehicle_Master;
 using DataLayer.Models.Notifications;
 using DataLayer.Models.Request.Quiz_Request;
-using DataLayer.Models.Request.Subscriber;
 using DataLayer.Models.Truck;
 using Microsoft.AspNetCore.Identity;
 using Microsoft.EntityFrameworkCore;

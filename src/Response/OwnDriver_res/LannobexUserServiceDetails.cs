@@ -1,5 +1,5 @@
 using DataLayer.Models.Authentication.User;
-using DataLayer.Models.Master.Subscription;
+using DataLayer.Models.Master.subplans;
 using DataLayer.Models.Response.Service_Manager;
 using System;
 

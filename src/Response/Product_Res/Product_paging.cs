@@ -1,4 +1,4 @@
-using DataLayer.Models.Master.Product;
+using DataLayer.Models.Master.Product_;
 using DataLayer.Models.Enums;
 using System;
 

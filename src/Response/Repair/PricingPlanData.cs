@@ -1,4 +1,4 @@
-using DataLayer.Models.Master.Product;
+using DataLayer.Models.Master.Product_;
 
 namespace DataLayer.Models.Response.Repair
 {

@@ -1,6 +1,6 @@
 using DataLayer.Models.Child.Repair;
 using DataLayer.Models.Enum;
-using DataLayer.Models.Master.Inspection;
+using DataLayer.Models.Master.Inspection_Driver;
 using System;
 using System.Collections.Generic;
 

@@ -1,0 +1,13 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace DataLayer.Models.Master.Subscription_table
+{
+    /// <summary>
+    /// Subscription taken when a company registers; no file names its columns yet, so it holds its key alone.
+    /// </summary>
+    public class CompanyRegistration_Subscription
+    {
+        [Key]
+        public int id { get; set; }
+    }
+}
