@@ -1,4 +1,3 @@
-using DataLayer.Data;
 using DataLayer.Models.Child.Inspection;
 using DataLayer.Models.Child.Invoice;
 using DataLayer.Models.Child.Logs;
@@ -7,36 +6,11 @@ using DataLayer.Models.Child.Repair;
 using DataLayer.Models.Child.Trip;
 using DataLayer.Models.Child.User;
 using DataLayer.Models.Child.Vehicle;
-using DataLayer.Models.Master.Company;
 using Microsoft.EntityFrameworkCore;
 using Xunit;
 
 namespace DataLayer.Tests
 {
-    /// <summary>
-    /// A company whose own database is created from its connection_string, once for the class.
-    /// </summary>
-    public class CompanyDatabase : IDisposable
-    {
-        public company Company { get; } = new company { domain_name = "fleet-co", password = "hash",
-            connection_string = TestDb.ConnectionString("datalayer_company_tests") };
-
-        public CompanyDatabase()
-        {
-            using var db = Open();
-            db.Database.EnsureDeleted();
-            db.Database.EnsureCreated();
-        }
-
-        public Child_dbcontext Open() => TestDb.Company(Company.connection_string);
-
-        public void Dispose()
-        {
-            using var db = Open();
-            db.Database.EnsureDeleted();
-        }
-    }
-
     public class CompanyDatabaseTests : IClassFixture<CompanyDatabase>
     {
         private readonly CompanyDatabase company;

@@ -1,4 +1,5 @@
 using DataLayer.Data;
+using DataLayer.Models.Master.Company;
 using Microsoft.EntityFrameworkCore;
 
 namespace DataLayer.Tests
@@ -45,6 +46,30 @@ namespace DataLayer.Tests
         }
 
         public TruckDbContext Open() => TestDb.Master(Name);
+
+        public void Dispose()
+        {
+            using var db = Open();
+            db.Database.EnsureDeleted();
+        }
+    }
+
+    /// <summary>
+    /// A company whose own database is created from its connection_string, once for the class.
+    /// </summary>
+    public class CompanyDatabase : IDisposable
+    {
+        public company Company { get; } = new company { domain_name = "fleet-co", password = "hash",
+            connection_string = TestDb.ConnectionString("datalayer_company_tests") };
+
+        public CompanyDatabase()
+        {
+            using var db = Open();
+            db.Database.EnsureDeleted();
+            db.Database.EnsureCreated();
+        }
+
+        public Child_dbcontext Open() => TestDb.Company(Company.connection_string);
 
         public void Dispose()
         {
