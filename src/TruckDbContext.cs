@@ -791,7 +791,7 @@ public class TruckDbContext : DbContext
                 item_id = 30,
                 ck_id = 2,
                 ck_item_name = "Axle Seal",
-                ck_item_icon = "/Checklist_Images/BeltDriven_WaterPump.png",
+                ck_item_icon = "/Checklist_Images/AxleSeal4.png",
                 status = DataLayer.Models.Enums.Status.active
             },
             new ck_item
@@ -895,7 +895,7 @@ public class TruckDbContext : DbContext
                 item_id = 43,
                 ck_id = 2,
                 ck_item_name = "Mirrors",
-                ck_item_icon = "/Checklist_Images/Lug_Nuts2.png",
+                ck_item_icon = "/Checklist_Images/Windshield_Mirrors.png",
                 status = DataLayer.Models.Enums.Status.active
             },
             new ck_item
@@ -1101,7 +1101,7 @@ public class TruckDbContext : DbContext
                 item_id = 67,
                 ck_id = 4,
                 ck_item_name = "Brake Chamber",
-                ck_item_icon = "/Checklist_Images/AxleSeal4.png",
+                ck_item_icon = "/Checklist_Images/Brake_Chamber2.png",
                 status = DataLayer.Models.Enums.Status.active
             },
             new ck_item
