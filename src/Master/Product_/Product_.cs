@@ -37,35 +37,35 @@ namespace DataLayer.Models.Master.Product_
 
         [Key]
         [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
-        [System.ComponentModel.DataAnnotations.Schema.Column("prod_id", TypeName = "int")]
+        [Column("prod_id", TypeName = "int")]
         public int prod_id { get; set; }
 
         /// <summary>
         /// Non-nullable foreign key: every product must reference an existing course admin row.
         /// </summary>
-        [System.ComponentModel.DataAnnotations.Schema.Column("courseadmin_id", TypeName = "int")]
+        [Column("courseadmin_id", TypeName = "int")]
         public int courseadmin_id { get; set; }
 
         [ForeignKey("courseadmin_id")]
         public Courseadmin? courseadmin { get; set; }
 
         [MaxLength(50)]
-        [System.ComponentModel.DataAnnotations.Schema.Column("prod_refid", TypeName = "varchar")]
+        [Column("prod_refid", TypeName = "varchar")]
         public string prod_refid { get; set; }
 
         [MaxLength(255)]
-        [System.ComponentModel.DataAnnotations.Schema.Column("prod_title", TypeName = "varchar")]
+        [Column("prod_title", TypeName = "varchar")]
         public string prod_title { get; set; }
 
         /// <summary>
         /// Plain int with no navigation property, so nothing links it to
         /// Product_Catagory.prod_typeid at the model level.
         /// </summary>
-        [System.ComponentModel.DataAnnotations.Schema.Column("prod_categoryid", TypeName = "int")]
+        [Column("prod_categoryid", TypeName = "int")]
         public int prod_categoryid { get; set; }  
 
         [MaxLength(255)]
-        [System.ComponentModel.DataAnnotations.Schema.Column("contact_email", TypeName = "varchar")]
+        [Column("contact_email", TypeName = "varchar")]
         public string contact_email { get; set; }
 
         /// <summary>
@@ -73,45 +73,45 @@ namespace DataLayer.Models.Master.Product_
         /// value is limited to 20 characters.
         /// </summary>
         [MaxLength(20)]
-        [System.ComponentModel.DataAnnotations.Schema.Column("contact_number", TypeName = "varchar")]
+        [Column("contact_number", TypeName = "varchar")]
         public string contact_number { get; set; }
 
         [MaxLength(1000)]
-        [System.ComponentModel.DataAnnotations.Schema.Column("contact_address", TypeName = "varchar")]
+        [Column("contact_address", TypeName = "varchar")]
         public string contact_address { get; set; }
 
-        [System.ComponentModel.DataAnnotations.Schema.Column("product_desc", TypeName = "longtext")]
+        [Column("product_desc", TypeName = "longtext")]
         public string product_desc { get; set; }
 
         /// <summary>
         /// longtext because the value may be a large string, such as encoded image data or a path,
         /// with no length limit.
         /// </summary>
-        [System.ComponentModel.DataAnnotations.Schema.Column("product_image", TypeName = "longtext")]
+        [Column("product_image", TypeName = "longtext")]
         public string product_image { get; set; }
 
-        [System.ComponentModel.DataAnnotations.Schema.Column("status", TypeName = "int")]
+        [Column("status", TypeName = "int")]
         public Status status { get; set; } = Status.active;
 
-        [System.ComponentModel.DataAnnotations.Schema.Column("created_by", TypeName = "int")]
+        [Column("created_by", TypeName = "int")]
         public int? created_by { get; set; }
 
-        [System.ComponentModel.DataAnnotations.Schema.Column("updated_by", TypeName = "int")]
+        [Column("updated_by", TypeName = "int")]
         public int? updated_by { get; set; }
 
-        [System.ComponentModel.DataAnnotations.Schema.Column("deleted_by", TypeName = "int")]
+        [Column("deleted_by", TypeName = "int")]
         public int? deleted_by { get; set; }
 
-        [System.ComponentModel.DataAnnotations.Schema.Column("created_at", TypeName = "timestamp")]
+        [Column("created_at", TypeName = "timestamp")]
         public DateTime? created_at { get; set; }
 
-        [System.ComponentModel.DataAnnotations.Schema.Column("updated_at", TypeName = "timestamp")]
+        [Column("updated_at", TypeName = "timestamp")]
         public DateTime? updated_at { get; set; }
 
-        [System.ComponentModel.DataAnnotations.Schema.Column("deleted_at", TypeName = "timestamp")]
+        [Column("deleted_at", TypeName = "timestamp")]
         public DateTime? deleted_at { get; set; }
 
-        [System.ComponentModel.DataAnnotations.Schema.Column("Is_deleted", TypeName = "bit")]
+        [Column("Is_deleted", TypeName = "bit")]
         public bool? Is_deleted { get; set; } = false;
 
 	}

@@ -20,20 +20,20 @@ namespace DataLayer.Models.Master.Quiz_
 
         [Key]
         [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
-        [System.ComponentModel.DataAnnotations.Schema.Column("quiz_id", TypeName = "int")]
+        [Column("quiz_id", TypeName = "int")]
         public int quiz_id { get; set; }
 
         /// <summary>
         /// Required foreign key because it is a non-nullable int: a quiz cannot be saved without an
         /// existing course admin row.
         /// </summary>
-        [System.ComponentModel.DataAnnotations.Schema.Column("courseadmin_id", TypeName = "int")]
+        [Column("courseadmin_id", TypeName = "int")]
         public int courseadmin_id { get; set; }
 
         [ForeignKey("courseadmin_id")]
         public Courseadmin? courseadmin { get; set; }
 
-		[System.ComponentModel.DataAnnotations.Schema.Column("course_id", TypeName = "int")]
+		[Column("course_id", TypeName = "int")]
 		public int course_id { get; set; }
 
 		[ForeignKey("course_id")]
@@ -43,15 +43,15 @@ namespace DataLayer.Models.Master.Quiz_
 		/// Plain int with no navigation property, so no foreign key constraint is created for the
 		/// category.
 		/// </summary>
-		[System.ComponentModel.DataAnnotations.Schema.Column("quiz_categoryid", TypeName = "int")]
+		[Column("quiz_categoryid", TypeName = "int")]
 		public int quiz_categoryid { get; set; }
 
 		[MaxLength(50)]
-		[System.ComponentModel.DataAnnotations.Schema.Column("quiz_refid", TypeName = "varchar")]
+		[Column("quiz_refid", TypeName = "varchar")]
 		public string quiz_refid { get; set; }
 
 		[MaxLength(255)]
-		[System.ComponentModel.DataAnnotations.Schema.Column("quiz_title", TypeName = "varchar")]
+		[Column("quiz_title", TypeName = "varchar")]
 		public string quiz_title { get; set; }
 
 		/// <summary>
@@ -59,42 +59,42 @@ namespace DataLayer.Models.Master.Quiz_
 		/// NULL when no description is given.
 		/// </summary>
 		[MaxLength(500)]
-		[System.ComponentModel.DataAnnotations.Schema.Column("quiz_desc", TypeName = "varchar")]
+		[Column("quiz_desc", TypeName = "varchar")]
 		public string quiz_desc { get; set; } = null;
 
 		/// <summary>
 		/// longtext holds the whole question set as one string, so its length is not limited by
 		/// MaxLength.
 		/// </summary>
-		[System.ComponentModel.DataAnnotations.Schema.Column("quiz_questions", TypeName = "longtext")]
+		[Column("quiz_questions", TypeName = "longtext")]
 		public string quiz_questions { get; set; } = null;
 
-		[System.ComponentModel.DataAnnotations.Schema.Column("status", TypeName = "int")]
+		[Column("status", TypeName = "int")]
 		public Status status { get; set; } = Status.active;
 
-		[System.ComponentModel.DataAnnotations.Schema.Column("created_by", TypeName = "int")]
+		[Column("created_by", TypeName = "int")]
 		public int? created_by { get; set; }
 
-		[System.ComponentModel.DataAnnotations.Schema.Column("updated_by", TypeName = "int")]
+		[Column("updated_by", TypeName = "int")]
 		public int? updated_by { get; set; }
 
-		[System.ComponentModel.DataAnnotations.Schema.Column("deleted_by", TypeName = "int")]
+		[Column("deleted_by", TypeName = "int")]
 		public int? deleted_by { get; set; }
 
-		[System.ComponentModel.DataAnnotations.Schema.Column("created_at", TypeName = "timestamp")]
+		[Column("created_at", TypeName = "timestamp")]
 		public DateTime? created_at { get; set; }
 
-		[System.ComponentModel.DataAnnotations.Schema.Column("updated_at", TypeName = "timestamp")]
+		[Column("updated_at", TypeName = "timestamp")]
 		public DateTime? updated_at { get; set; }
 
-		[System.ComponentModel.DataAnnotations.Schema.Column("deleted_at", TypeName = "timestamp")]
+		[Column("deleted_at", TypeName = "timestamp")]
 		public DateTime? deleted_at { get; set; }
 
 		/// <summary>
 		/// Nullable with a default of false: rows written by this model start as not deleted, but
 		/// queries must also handle NULL values.
 		/// </summary>
-		[System.ComponentModel.DataAnnotations.Schema.Column("Is_deleted", TypeName = "bit")]
+		[Column("Is_deleted", TypeName = "bit")]
 		public bool? Is_deleted { get; set; } = false;
 
 
