@@ -84,6 +84,6 @@ namespace DataLayer.Models.Child.Trip
         public System.DateTime? updated_at { get; set; }
         [Column("deleted_at", TypeName = "timestamp")]
         public System.DateTime? deleted_at { get; set; }
-        public ICollection<DataLayer.Models.Child.Inspection.Inspection_Creation>? Inspection_Creations { get; set; }
+        public ICollection<Inspection_Creation>? Inspection_Creations { get; set; }
     }
 }
